@@ -398,5 +398,12 @@ namespace UserModule_DORVENIA
         private Crestron.Logos.SplusObjects.SplusObject.WaitFunction FALSERESPONSE_Callback;
         private Crestron.Logos.SplusObjects.SplusObject.WaitFunction HEARTBEAT_Callback;
         private UserModuleClass_DORVENIA.SplusNVRAM _SplusNVRAM;
+        
+        public UserModuleClass_DORVENIA ( string InstanceName, string ReferenceID, Crestron.Logos.SplusObjects.CrestronStringEncoding nEncodingType ) : base( InstanceName, ReferenceID, nEncodingType ) {}
+        
+        public class SplusNVRAM : Crestron.Logos.SplusObjects.SplusStructureBase
+        {
+            public SplusNVRAM( Crestron.Logos.SplusObjects.SplusObject __caller__ ) : base( __caller__ ) {}
+        }
     }
 }
