@@ -663,7 +663,11 @@ namespace UserModule_DORVENIA
         
         try
         {
-            SplusThreadStartCode(__Info__);
+            SplusExecutionContext __context__ = SplusThreadStartCode(__Info__);
+             {
+                __context__.SourceCodeLine = 2160;
+                RACKLINK_SENDQUEUEMESSAGE ( __context__ , RACKLINK_CREATEMESSAGE ( __context__ , (ushort)( 128 ), (ushort)( 2 ), "0001|15" ) ) ; 
+             }
             
         }
             

@@ -61,6 +61,7 @@ namespace UserModule_DORVENIA
 						if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( RESPONSE == 128 ) )  ) ) 
 							{
 							TOKENS = (ushort) ( STRINGTOKENIZER( __context__ , RESPTOKENS , TEMPSTR , ( CrestronString ) "|" ) ) ;
+							LOG_ENTRIES__DOLLAR__ [ (ushort) Functions.Atoi( RESPTOKENS[ 1 ] ) ] .UpdateValue ( RACKLINK_CREATELOGMESSAGE ( __context__ , RESPTOKENS[ 3 ], RESPTOKENS[ 4 ], RESPTOKENS[ 5 ] ) ) ;
 							}
 						
 						break ; 
