@@ -117,7 +117,7 @@ namespace UserModule_DORVENIA
             if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( VALUECOUNTER == 2 ))  ) ) 
                 {
                 __context__.SourceCodeLine = 496;
-                MakeString ( RETVAL , "{0:d}.{1:d}", (short)Functions.Atoi( TOKENLIST [ 1 ] ), (short)Functions.Atoi( TOKENLIST [ 2 ] )) ; 
+                MakeString ( RETVAL , "{0:d}.{1}", (short)Functions.Atoi( TOKENLIST [ 1 ] ), TOKENLIST [ 2 ] ) ; 
                 }
             
             __context__.SourceCodeLine = 499;
@@ -443,6 +443,7 @@ namespace UserModule_DORVENIA
         CancelWait ( "FALSERESPONSE") ; 
         __context__.SourceCodeLine = 688;
         QUEUE  .UpdateValue ( ""  ) ; 
+        QUEUELOWPRIORITY  .UpdateValue ( ""  ) ; 
         __context__.SourceCodeLine = 689;
         QUEUEISBUSY = (ushort) ( 0 ) ; 
         
