@@ -24,548 +24,548 @@ namespace UserModule_DORVENIA
                 OUTLETNAMES [i] = new Crestron.Logos.SplusObjects.CrestronString( InheritedStringEncoding, 50, this );
             }
             
-            CONNECT = new Crestron.Logos.SplusObjects.DigitalInput( 0, this );
-            m_DigitalInputList.Add( 0, CONNECT );
+            CONNECT = new Crestron.Logos.SplusObjects.DigitalInput( CONNECT__DigitalInput__, this );
+            m_DigitalInputList.Add( CONNECT__DigitalInput__, CONNECT );
             
-            DISCONNECT = new Crestron.Logos.SplusObjects.DigitalInput( 1, this );
-            m_DigitalInputList.Add( 1, DISCONNECT );
+            DISCONNECT = new Crestron.Logos.SplusObjects.DigitalInput( DISCONNECT__DigitalInput__, this );
+            m_DigitalInputList.Add( DISCONNECT__DigitalInput__, DISCONNECT );
             
-            OUTLET_1_ON = new Crestron.Logos.SplusObjects.DigitalInput( 2, this );
-            m_DigitalInputList.Add( 2, OUTLET_1_ON );
+            OUTLET_1_ON = new Crestron.Logos.SplusObjects.DigitalInput( OUTLET_1_ON__DigitalInput__, this );
+            m_DigitalInputList.Add( OUTLET_1_ON__DigitalInput__, OUTLET_1_ON );
             
-            OUTLET_1_OFF = new Crestron.Logos.SplusObjects.DigitalInput( 3, this );
-            m_DigitalInputList.Add( 3, OUTLET_1_OFF );
+            OUTLET_1_OFF = new Crestron.Logos.SplusObjects.DigitalInput( OUTLET_1_OFF__DigitalInput__, this );
+            m_DigitalInputList.Add( OUTLET_1_OFF__DigitalInput__, OUTLET_1_OFF );
             
-            OUTLET_1_CYCLE = new Crestron.Logos.SplusObjects.DigitalInput( 4, this );
-            m_DigitalInputList.Add( 4, OUTLET_1_CYCLE );
+            OUTLET_1_CYCLE = new Crestron.Logos.SplusObjects.DigitalInput( OUTLET_1_CYCLE__DigitalInput__, this );
+            m_DigitalInputList.Add( OUTLET_1_CYCLE__DigitalInput__, OUTLET_1_CYCLE );
             
-            OUTLET_2_ON = new Crestron.Logos.SplusObjects.DigitalInput( 5, this );
-            m_DigitalInputList.Add( 5, OUTLET_2_ON );
+            OUTLET_2_ON = new Crestron.Logos.SplusObjects.DigitalInput( OUTLET_2_ON__DigitalInput__, this );
+            m_DigitalInputList.Add( OUTLET_2_ON__DigitalInput__, OUTLET_2_ON );
             
-            OUTLET_2_OFF = new Crestron.Logos.SplusObjects.DigitalInput( 6, this );
-            m_DigitalInputList.Add( 6, OUTLET_2_OFF );
+            OUTLET_2_OFF = new Crestron.Logos.SplusObjects.DigitalInput( OUTLET_2_OFF__DigitalInput__, this );
+            m_DigitalInputList.Add( OUTLET_2_OFF__DigitalInput__, OUTLET_2_OFF );
             
-            OUTLET_2_CYCLE = new Crestron.Logos.SplusObjects.DigitalInput( 7, this );
-            m_DigitalInputList.Add( 7, OUTLET_2_CYCLE );
+            OUTLET_2_CYCLE = new Crestron.Logos.SplusObjects.DigitalInput( OUTLET_2_CYCLE__DigitalInput__, this );
+            m_DigitalInputList.Add( OUTLET_2_CYCLE__DigitalInput__, OUTLET_2_CYCLE );
             
-            OUTLET_3_ON = new Crestron.Logos.SplusObjects.DigitalInput( 8, this );
-            m_DigitalInputList.Add( 8, OUTLET_3_ON );
+            OUTLET_3_ON = new Crestron.Logos.SplusObjects.DigitalInput( OUTLET_3_ON__DigitalInput__, this );
+            m_DigitalInputList.Add( OUTLET_3_ON__DigitalInput__, OUTLET_3_ON );
             
-            OUTLET_3_OFF = new Crestron.Logos.SplusObjects.DigitalInput( 9, this );
-            m_DigitalInputList.Add( 9, OUTLET_3_OFF );
+            OUTLET_3_OFF = new Crestron.Logos.SplusObjects.DigitalInput( OUTLET_3_OFF__DigitalInput__, this );
+            m_DigitalInputList.Add( OUTLET_3_OFF__DigitalInput__, OUTLET_3_OFF );
             
-            OUTLET_3_CYCLE = new Crestron.Logos.SplusObjects.DigitalInput( 10, this );
-            m_DigitalInputList.Add( 10, OUTLET_3_CYCLE );
+            OUTLET_3_CYCLE = new Crestron.Logos.SplusObjects.DigitalInput( OUTLET_3_CYCLE__DigitalInput__, this );
+            m_DigitalInputList.Add( OUTLET_3_CYCLE__DigitalInput__, OUTLET_3_CYCLE );
             
-            OUTLET_4_ON = new Crestron.Logos.SplusObjects.DigitalInput( 11, this );
-            m_DigitalInputList.Add( 11, OUTLET_4_ON );
+            OUTLET_4_ON = new Crestron.Logos.SplusObjects.DigitalInput( OUTLET_4_ON__DigitalInput__, this );
+            m_DigitalInputList.Add( OUTLET_4_ON__DigitalInput__, OUTLET_4_ON );
             
-            OUTLET_4_OFF = new Crestron.Logos.SplusObjects.DigitalInput( 12, this );
-            m_DigitalInputList.Add( 12, OUTLET_4_OFF );
+            OUTLET_4_OFF = new Crestron.Logos.SplusObjects.DigitalInput( OUTLET_4_OFF__DigitalInput__, this );
+            m_DigitalInputList.Add( OUTLET_4_OFF__DigitalInput__, OUTLET_4_OFF );
             
-            OUTLET_4_CYCLE = new Crestron.Logos.SplusObjects.DigitalInput( 13, this );
-            m_DigitalInputList.Add( 13, OUTLET_4_CYCLE );
+            OUTLET_4_CYCLE = new Crestron.Logos.SplusObjects.DigitalInput( OUTLET_4_CYCLE__DigitalInput__, this );
+            m_DigitalInputList.Add( OUTLET_4_CYCLE__DigitalInput__, OUTLET_4_CYCLE );
             
-            OUTLET_5_ON = new Crestron.Logos.SplusObjects.DigitalInput( 14, this );
-            m_DigitalInputList.Add( 14, OUTLET_5_ON );
+            OUTLET_5_ON = new Crestron.Logos.SplusObjects.DigitalInput( OUTLET_5_ON__DigitalInput__, this );
+            m_DigitalInputList.Add( OUTLET_5_ON__DigitalInput__, OUTLET_5_ON );
             
-            OUTLET_5_OFF = new Crestron.Logos.SplusObjects.DigitalInput( 15, this );
-            m_DigitalInputList.Add( 15, OUTLET_5_OFF );
+            OUTLET_5_OFF = new Crestron.Logos.SplusObjects.DigitalInput( OUTLET_5_OFF__DigitalInput__, this );
+            m_DigitalInputList.Add( OUTLET_5_OFF__DigitalInput__, OUTLET_5_OFF );
             
-            OUTLET_5_CYCLE = new Crestron.Logos.SplusObjects.DigitalInput( 16, this );
-            m_DigitalInputList.Add( 16, OUTLET_5_CYCLE );
+            OUTLET_5_CYCLE = new Crestron.Logos.SplusObjects.DigitalInput( OUTLET_5_CYCLE__DigitalInput__, this );
+            m_DigitalInputList.Add( OUTLET_5_CYCLE__DigitalInput__, OUTLET_5_CYCLE );
             
-            OUTLET_6_ON = new Crestron.Logos.SplusObjects.DigitalInput( 17, this );
-            m_DigitalInputList.Add( 17, OUTLET_6_ON );
+            OUTLET_6_ON = new Crestron.Logos.SplusObjects.DigitalInput( OUTLET_6_ON__DigitalInput__, this );
+            m_DigitalInputList.Add( OUTLET_6_ON__DigitalInput__, OUTLET_6_ON );
             
-            OUTLET_6_OFF = new Crestron.Logos.SplusObjects.DigitalInput( 18, this );
-            m_DigitalInputList.Add( 18, OUTLET_6_OFF );
+            OUTLET_6_OFF = new Crestron.Logos.SplusObjects.DigitalInput( OUTLET_6_OFF__DigitalInput__, this );
+            m_DigitalInputList.Add( OUTLET_6_OFF__DigitalInput__, OUTLET_6_OFF );
             
-            OUTLET_6_CYCLE = new Crestron.Logos.SplusObjects.DigitalInput( 19, this );
-            m_DigitalInputList.Add( 19, OUTLET_6_CYCLE );
+            OUTLET_6_CYCLE = new Crestron.Logos.SplusObjects.DigitalInput( OUTLET_6_CYCLE__DigitalInput__, this );
+            m_DigitalInputList.Add( OUTLET_6_CYCLE__DigitalInput__, OUTLET_6_CYCLE );
             
-            OUTLET_7_ON = new Crestron.Logos.SplusObjects.DigitalInput( 20, this );
-            m_DigitalInputList.Add( 20, OUTLET_7_ON );
+            OUTLET_7_ON = new Crestron.Logos.SplusObjects.DigitalInput( OUTLET_7_ON__DigitalInput__, this );
+            m_DigitalInputList.Add( OUTLET_7_ON__DigitalInput__, OUTLET_7_ON );
             
-            OUTLET_7_OFF = new Crestron.Logos.SplusObjects.DigitalInput( 21, this );
-            m_DigitalInputList.Add( 21, OUTLET_7_OFF );
+            OUTLET_7_OFF = new Crestron.Logos.SplusObjects.DigitalInput( OUTLET_7_OFF__DigitalInput__, this );
+            m_DigitalInputList.Add( OUTLET_7_OFF__DigitalInput__, OUTLET_7_OFF );
             
-            OUTLET_7_CYCLE = new Crestron.Logos.SplusObjects.DigitalInput( 22, this );
-            m_DigitalInputList.Add( 22, OUTLET_7_CYCLE );
+            OUTLET_7_CYCLE = new Crestron.Logos.SplusObjects.DigitalInput( OUTLET_7_CYCLE__DigitalInput__, this );
+            m_DigitalInputList.Add( OUTLET_7_CYCLE__DigitalInput__, OUTLET_7_CYCLE );
             
-            OUTLET_8_ON = new Crestron.Logos.SplusObjects.DigitalInput( 23, this );
-            m_DigitalInputList.Add( 23, OUTLET_8_ON );
+            OUTLET_8_ON = new Crestron.Logos.SplusObjects.DigitalInput( OUTLET_8_ON__DigitalInput__, this );
+            m_DigitalInputList.Add( OUTLET_8_ON__DigitalInput__, OUTLET_8_ON );
             
-            OUTLET_8_OFF = new Crestron.Logos.SplusObjects.DigitalInput( 24, this );
-            m_DigitalInputList.Add( 24, OUTLET_8_OFF );
+            OUTLET_8_OFF = new Crestron.Logos.SplusObjects.DigitalInput( OUTLET_8_OFF__DigitalInput__, this );
+            m_DigitalInputList.Add( OUTLET_8_OFF__DigitalInput__, OUTLET_8_OFF );
             
-            OUTLET_8_CYCLE = new Crestron.Logos.SplusObjects.DigitalInput( 25, this );
-            m_DigitalInputList.Add( 25, OUTLET_8_CYCLE );
+            OUTLET_8_CYCLE = new Crestron.Logos.SplusObjects.DigitalInput( OUTLET_8_CYCLE__DigitalInput__, this );
+            m_DigitalInputList.Add( OUTLET_8_CYCLE__DigitalInput__, OUTLET_8_CYCLE );
             
-            OUTLET_9_ON = new Crestron.Logos.SplusObjects.DigitalInput( 26, this );
-            m_DigitalInputList.Add( 26, OUTLET_9_ON );
+            OUTLET_9_ON = new Crestron.Logos.SplusObjects.DigitalInput( OUTLET_9_ON__DigitalInput__, this );
+            m_DigitalInputList.Add( OUTLET_9_ON__DigitalInput__, OUTLET_9_ON );
             
-            OUTLET_9_OFF = new Crestron.Logos.SplusObjects.DigitalInput( 27, this );
-            m_DigitalInputList.Add( 27, OUTLET_9_OFF );
+            OUTLET_9_OFF = new Crestron.Logos.SplusObjects.DigitalInput( OUTLET_9_OFF__DigitalInput__, this );
+            m_DigitalInputList.Add( OUTLET_9_OFF__DigitalInput__, OUTLET_9_OFF );
             
-            OUTLET_9_CYCLE = new Crestron.Logos.SplusObjects.DigitalInput( 28, this );
-            m_DigitalInputList.Add( 28, OUTLET_9_CYCLE );
+            OUTLET_9_CYCLE = new Crestron.Logos.SplusObjects.DigitalInput( OUTLET_9_CYCLE__DigitalInput__, this );
+            m_DigitalInputList.Add( OUTLET_9_CYCLE__DigitalInput__, OUTLET_9_CYCLE );
             
-            OUTLET_10_ON = new Crestron.Logos.SplusObjects.DigitalInput( 29, this );
-            m_DigitalInputList.Add( 29, OUTLET_10_ON );
+            OUTLET_10_ON = new Crestron.Logos.SplusObjects.DigitalInput( OUTLET_10_ON__DigitalInput__, this );
+            m_DigitalInputList.Add( OUTLET_10_ON__DigitalInput__, OUTLET_10_ON );
             
-            OUTLET_10_OFF = new Crestron.Logos.SplusObjects.DigitalInput( 30, this );
-            m_DigitalInputList.Add( 30, OUTLET_10_OFF );
+            OUTLET_10_OFF = new Crestron.Logos.SplusObjects.DigitalInput( OUTLET_10_OFF__DigitalInput__, this );
+            m_DigitalInputList.Add( OUTLET_10_OFF__DigitalInput__, OUTLET_10_OFF );
             
-            OUTLET_10_CYCLE = new Crestron.Logos.SplusObjects.DigitalInput( 31, this );
-            m_DigitalInputList.Add( 31, OUTLET_10_CYCLE );
+            OUTLET_10_CYCLE = new Crestron.Logos.SplusObjects.DigitalInput( OUTLET_10_CYCLE__DigitalInput__, this );
+            m_DigitalInputList.Add( OUTLET_10_CYCLE__DigitalInput__, OUTLET_10_CYCLE );
             
-            OUTLET_11_ON = new Crestron.Logos.SplusObjects.DigitalInput( 32, this );
-            m_DigitalInputList.Add( 32, OUTLET_11_ON );
+            OUTLET_11_ON = new Crestron.Logos.SplusObjects.DigitalInput( OUTLET_11_ON__DigitalInput__, this );
+            m_DigitalInputList.Add( OUTLET_11_ON__DigitalInput__, OUTLET_11_ON );
             
-            OUTLET_11_OFF = new Crestron.Logos.SplusObjects.DigitalInput( 33, this );
-            m_DigitalInputList.Add( 33, OUTLET_11_OFF );
+            OUTLET_11_OFF = new Crestron.Logos.SplusObjects.DigitalInput( OUTLET_11_OFF__DigitalInput__, this );
+            m_DigitalInputList.Add( OUTLET_11_OFF__DigitalInput__, OUTLET_11_OFF );
             
-            OUTLET_11_CYCLE = new Crestron.Logos.SplusObjects.DigitalInput( 34, this );
-            m_DigitalInputList.Add( 34, OUTLET_11_CYCLE );
+            OUTLET_11_CYCLE = new Crestron.Logos.SplusObjects.DigitalInput( OUTLET_11_CYCLE__DigitalInput__, this );
+            m_DigitalInputList.Add( OUTLET_11_CYCLE__DigitalInput__, OUTLET_11_CYCLE );
             
-            OUTLET_12_ON = new Crestron.Logos.SplusObjects.DigitalInput( 35, this );
-            m_DigitalInputList.Add( 35, OUTLET_12_ON );
+            OUTLET_12_ON = new Crestron.Logos.SplusObjects.DigitalInput( OUTLET_12_ON__DigitalInput__, this );
+            m_DigitalInputList.Add( OUTLET_12_ON__DigitalInput__, OUTLET_12_ON );
             
-            OUTLET_12_OFF = new Crestron.Logos.SplusObjects.DigitalInput( 36, this );
-            m_DigitalInputList.Add( 36, OUTLET_12_OFF );
+            OUTLET_12_OFF = new Crestron.Logos.SplusObjects.DigitalInput( OUTLET_12_OFF__DigitalInput__, this );
+            m_DigitalInputList.Add( OUTLET_12_OFF__DigitalInput__, OUTLET_12_OFF );
             
-            OUTLET_12_CYCLE = new Crestron.Logos.SplusObjects.DigitalInput( 37, this );
-            m_DigitalInputList.Add( 37, OUTLET_12_CYCLE );
+            OUTLET_12_CYCLE = new Crestron.Logos.SplusObjects.DigitalInput( OUTLET_12_CYCLE__DigitalInput__, this );
+            m_DigitalInputList.Add( OUTLET_12_CYCLE__DigitalInput__, OUTLET_12_CYCLE );
             
-            OUTLET_13_ON = new Crestron.Logos.SplusObjects.DigitalInput( 38, this );
-            m_DigitalInputList.Add( 38, OUTLET_13_ON );
+            OUTLET_13_ON = new Crestron.Logos.SplusObjects.DigitalInput( OUTLET_13_ON__DigitalInput__, this );
+            m_DigitalInputList.Add( OUTLET_13_ON__DigitalInput__, OUTLET_13_ON );
             
-            OUTLET_13_OFF = new Crestron.Logos.SplusObjects.DigitalInput( 39, this );
-            m_DigitalInputList.Add( 39, OUTLET_13_OFF );
+            OUTLET_13_OFF = new Crestron.Logos.SplusObjects.DigitalInput( OUTLET_13_OFF__DigitalInput__, this );
+            m_DigitalInputList.Add( OUTLET_13_OFF__DigitalInput__, OUTLET_13_OFF );
             
-            OUTLET_13_CYCLE = new Crestron.Logos.SplusObjects.DigitalInput( 40, this );
-            m_DigitalInputList.Add( 40, OUTLET_13_CYCLE );
+            OUTLET_13_CYCLE = new Crestron.Logos.SplusObjects.DigitalInput( OUTLET_13_CYCLE__DigitalInput__, this );
+            m_DigitalInputList.Add( OUTLET_13_CYCLE__DigitalInput__, OUTLET_13_CYCLE );
             
-            OUTLET_14_ON = new Crestron.Logos.SplusObjects.DigitalInput( 41, this );
-            m_DigitalInputList.Add( 41, OUTLET_14_ON );
+            OUTLET_14_ON = new Crestron.Logos.SplusObjects.DigitalInput( OUTLET_14_ON__DigitalInput__, this );
+            m_DigitalInputList.Add( OUTLET_14_ON__DigitalInput__, OUTLET_14_ON );
             
-            OUTLET_14_OFF = new Crestron.Logos.SplusObjects.DigitalInput( 42, this );
-            m_DigitalInputList.Add( 42, OUTLET_14_OFF );
+            OUTLET_14_OFF = new Crestron.Logos.SplusObjects.DigitalInput( OUTLET_14_OFF__DigitalInput__, this );
+            m_DigitalInputList.Add( OUTLET_14_OFF__DigitalInput__, OUTLET_14_OFF );
             
-            OUTLET_14_CYCLE = new Crestron.Logos.SplusObjects.DigitalInput( 43, this );
-            m_DigitalInputList.Add( 43, OUTLET_14_CYCLE );
+            OUTLET_14_CYCLE = new Crestron.Logos.SplusObjects.DigitalInput( OUTLET_14_CYCLE__DigitalInput__, this );
+            m_DigitalInputList.Add( OUTLET_14_CYCLE__DigitalInput__, OUTLET_14_CYCLE );
             
-            OUTLET_15_ON = new Crestron.Logos.SplusObjects.DigitalInput( 44, this );
-            m_DigitalInputList.Add( 44, OUTLET_15_ON );
+            OUTLET_15_ON = new Crestron.Logos.SplusObjects.DigitalInput( OUTLET_15_ON__DigitalInput__, this );
+            m_DigitalInputList.Add( OUTLET_15_ON__DigitalInput__, OUTLET_15_ON );
             
-            OUTLET_15_OFF = new Crestron.Logos.SplusObjects.DigitalInput( 45, this );
-            m_DigitalInputList.Add( 45, OUTLET_15_OFF );
+            OUTLET_15_OFF = new Crestron.Logos.SplusObjects.DigitalInput( OUTLET_15_OFF__DigitalInput__, this );
+            m_DigitalInputList.Add( OUTLET_15_OFF__DigitalInput__, OUTLET_15_OFF );
             
-            OUTLET_15_CYCLE = new Crestron.Logos.SplusObjects.DigitalInput( 46, this );
-            m_DigitalInputList.Add( 46, OUTLET_15_CYCLE );
+            OUTLET_15_CYCLE = new Crestron.Logos.SplusObjects.DigitalInput( OUTLET_15_CYCLE__DigitalInput__, this );
+            m_DigitalInputList.Add( OUTLET_15_CYCLE__DigitalInput__, OUTLET_15_CYCLE );
             
-            OUTLET_16_ON = new Crestron.Logos.SplusObjects.DigitalInput( 47, this );
-            m_DigitalInputList.Add( 47, OUTLET_16_ON );
+            OUTLET_16_ON = new Crestron.Logos.SplusObjects.DigitalInput( OUTLET_16_ON__DigitalInput__, this );
+            m_DigitalInputList.Add( OUTLET_16_ON__DigitalInput__, OUTLET_16_ON );
             
-            OUTLET_16_OFF = new Crestron.Logos.SplusObjects.DigitalInput( 48, this );
-            m_DigitalInputList.Add( 48, OUTLET_16_OFF );
+            OUTLET_16_OFF = new Crestron.Logos.SplusObjects.DigitalInput( OUTLET_16_OFF__DigitalInput__, this );
+            m_DigitalInputList.Add( OUTLET_16_OFF__DigitalInput__, OUTLET_16_OFF );
             
-            OUTLET_16_CYCLE = new Crestron.Logos.SplusObjects.DigitalInput( 49, this );
-            m_DigitalInputList.Add( 49, OUTLET_16_CYCLE );
+            OUTLET_16_CYCLE = new Crestron.Logos.SplusObjects.DigitalInput( OUTLET_16_CYCLE__DigitalInput__, this );
+            m_DigitalInputList.Add( OUTLET_16_CYCLE__DigitalInput__, OUTLET_16_CYCLE );
             
-            POWER_SEQ_UP = new Crestron.Logos.SplusObjects.DigitalInput( 50, this );
-            m_DigitalInputList.Add( 50, POWER_SEQ_UP );
+            POWER_SEQ_UP = new Crestron.Logos.SplusObjects.DigitalInput( POWER_SEQ_UP__DigitalInput__, this );
+            m_DigitalInputList.Add( POWER_SEQ_UP__DigitalInput__, POWER_SEQ_UP );
             
-            POWER_SEQ_DN = new Crestron.Logos.SplusObjects.DigitalInput( 51, this );
-            m_DigitalInputList.Add( 51, POWER_SEQ_DN );
+            POWER_SEQ_DN = new Crestron.Logos.SplusObjects.DigitalInput( POWER_SEQ_DN__DigitalInput__, this );
+            m_DigitalInputList.Add( POWER_SEQ_DN__DigitalInput__, POWER_SEQ_DN );
             
-            ROOM_OCCUPANCY_ON = new Crestron.Logos.SplusObjects.DigitalInput( 52, this );
-            m_DigitalInputList.Add( 52, ROOM_OCCUPANCY_ON );
+            ROOM_OCCUPANCY_ON = new Crestron.Logos.SplusObjects.DigitalInput( ROOM_OCCUPANCY_ON__DigitalInput__, this );
+            m_DigitalInputList.Add( ROOM_OCCUPANCY_ON__DigitalInput__, ROOM_OCCUPANCY_ON );
             
-            ROOM_OCCUPANCY_OFF = new Crestron.Logos.SplusObjects.DigitalInput( 53, this );
-            m_DigitalInputList.Add( 53, ROOM_OCCUPANCY_OFF );
+            ROOM_OCCUPANCY_OFF = new Crestron.Logos.SplusObjects.DigitalInput( ROOM_OCCUPANCY_OFF__DigitalInput__, this );
+            m_DigitalInputList.Add( ROOM_OCCUPANCY_OFF__DigitalInput__, ROOM_OCCUPANCY_OFF );
             
-            REFRESH_LOG = new Crestron.Logos.SplusObjects.DigitalInput( 54, this );
-            m_DigitalInputList.Add( 54, REFRESH_LOG );
+            REFRESH_LOG = new Crestron.Logos.SplusObjects.DigitalInput( REFRESH_LOG__DigitalInput__, this );
+            m_DigitalInputList.Add( REFRESH_LOG__DigitalInput__, REFRESH_LOG );
             
-            IS_COMMUNICATING_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 0, this );
-            m_DigitalOutputList.Add( 0, IS_COMMUNICATING_FB );
+            IS_COMMUNICATING_FB = new Crestron.Logos.SplusObjects.DigitalOutput( IS_COMMUNICATING_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( IS_COMMUNICATING_FB__DigitalOutput__, IS_COMMUNICATING_FB );
             
-            OUTLET_1_ON_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 1, this );
-            m_DigitalOutputList.Add( 1, OUTLET_1_ON_FB );
+            OUTLET_1_ON_FB = new Crestron.Logos.SplusObjects.DigitalOutput( OUTLET_1_ON_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( OUTLET_1_ON_FB__DigitalOutput__, OUTLET_1_ON_FB );
             
-            OUTLET_1_OFF_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 2, this );
-            m_DigitalOutputList.Add( 2, OUTLET_1_OFF_FB );
+            OUTLET_1_OFF_FB = new Crestron.Logos.SplusObjects.DigitalOutput( OUTLET_1_OFF_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( OUTLET_1_OFF_FB__DigitalOutput__, OUTLET_1_OFF_FB );
             
-            OUTLET_2_ON_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 3, this );
-            m_DigitalOutputList.Add( 3, OUTLET_2_ON_FB );
+            OUTLET_2_ON_FB = new Crestron.Logos.SplusObjects.DigitalOutput( OUTLET_2_ON_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( OUTLET_2_ON_FB__DigitalOutput__, OUTLET_2_ON_FB );
             
-            OUTLET_2_OFF_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 4, this );
-            m_DigitalOutputList.Add( 4, OUTLET_2_OFF_FB );
+            OUTLET_2_OFF_FB = new Crestron.Logos.SplusObjects.DigitalOutput( OUTLET_2_OFF_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( OUTLET_2_OFF_FB__DigitalOutput__, OUTLET_2_OFF_FB );
             
-            OUTLET_3_ON_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 5, this );
-            m_DigitalOutputList.Add( 5, OUTLET_3_ON_FB );
+            OUTLET_3_ON_FB = new Crestron.Logos.SplusObjects.DigitalOutput( OUTLET_3_ON_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( OUTLET_3_ON_FB__DigitalOutput__, OUTLET_3_ON_FB );
             
-            OUTLET_3_OFF_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 6, this );
-            m_DigitalOutputList.Add( 6, OUTLET_3_OFF_FB );
+            OUTLET_3_OFF_FB = new Crestron.Logos.SplusObjects.DigitalOutput( OUTLET_3_OFF_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( OUTLET_3_OFF_FB__DigitalOutput__, OUTLET_3_OFF_FB );
             
-            OUTLET_4_ON_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 7, this );
-            m_DigitalOutputList.Add( 7, OUTLET_4_ON_FB );
+            OUTLET_4_ON_FB = new Crestron.Logos.SplusObjects.DigitalOutput( OUTLET_4_ON_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( OUTLET_4_ON_FB__DigitalOutput__, OUTLET_4_ON_FB );
             
-            OUTLET_4_OFF_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 8, this );
-            m_DigitalOutputList.Add( 8, OUTLET_4_OFF_FB );
+            OUTLET_4_OFF_FB = new Crestron.Logos.SplusObjects.DigitalOutput( OUTLET_4_OFF_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( OUTLET_4_OFF_FB__DigitalOutput__, OUTLET_4_OFF_FB );
             
-            OUTLET_5_ON_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 9, this );
-            m_DigitalOutputList.Add( 9, OUTLET_5_ON_FB );
+            OUTLET_5_ON_FB = new Crestron.Logos.SplusObjects.DigitalOutput( OUTLET_5_ON_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( OUTLET_5_ON_FB__DigitalOutput__, OUTLET_5_ON_FB );
             
-            OUTLET_5_OFF_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 10, this );
-            m_DigitalOutputList.Add( 10, OUTLET_5_OFF_FB );
+            OUTLET_5_OFF_FB = new Crestron.Logos.SplusObjects.DigitalOutput( OUTLET_5_OFF_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( OUTLET_5_OFF_FB__DigitalOutput__, OUTLET_5_OFF_FB );
             
-            OUTLET_6_ON_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 11, this );
-            m_DigitalOutputList.Add( 11, OUTLET_6_ON_FB );
+            OUTLET_6_ON_FB = new Crestron.Logos.SplusObjects.DigitalOutput( OUTLET_6_ON_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( OUTLET_6_ON_FB__DigitalOutput__, OUTLET_6_ON_FB );
             
-            OUTLET_6_OFF_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 12, this );
-            m_DigitalOutputList.Add( 12, OUTLET_6_OFF_FB );
+            OUTLET_6_OFF_FB = new Crestron.Logos.SplusObjects.DigitalOutput( OUTLET_6_OFF_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( OUTLET_6_OFF_FB__DigitalOutput__, OUTLET_6_OFF_FB );
             
-            OUTLET_7_ON_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 13, this );
-            m_DigitalOutputList.Add( 13, OUTLET_7_ON_FB );
+            OUTLET_7_ON_FB = new Crestron.Logos.SplusObjects.DigitalOutput( OUTLET_7_ON_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( OUTLET_7_ON_FB__DigitalOutput__, OUTLET_7_ON_FB );
             
-            OUTLET_7_OFF_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 14, this );
-            m_DigitalOutputList.Add( 14, OUTLET_7_OFF_FB );
+            OUTLET_7_OFF_FB = new Crestron.Logos.SplusObjects.DigitalOutput( OUTLET_7_OFF_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( OUTLET_7_OFF_FB__DigitalOutput__, OUTLET_7_OFF_FB );
             
-            OUTLET_8_ON_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 15, this );
-            m_DigitalOutputList.Add( 15, OUTLET_8_ON_FB );
+            OUTLET_8_ON_FB = new Crestron.Logos.SplusObjects.DigitalOutput( OUTLET_8_ON_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( OUTLET_8_ON_FB__DigitalOutput__, OUTLET_8_ON_FB );
             
-            OUTLET_8_OFF_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 16, this );
-            m_DigitalOutputList.Add( 16, OUTLET_8_OFF_FB );
+            OUTLET_8_OFF_FB = new Crestron.Logos.SplusObjects.DigitalOutput( OUTLET_8_OFF_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( OUTLET_8_OFF_FB__DigitalOutput__, OUTLET_8_OFF_FB );
             
-            OUTLET_9_ON_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 17, this );
-            m_DigitalOutputList.Add( 17, OUTLET_9_ON_FB );
+            OUTLET_9_ON_FB = new Crestron.Logos.SplusObjects.DigitalOutput( OUTLET_9_ON_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( OUTLET_9_ON_FB__DigitalOutput__, OUTLET_9_ON_FB );
             
-            OUTLET_9_OFF_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 18, this );
-            m_DigitalOutputList.Add( 18, OUTLET_9_OFF_FB );
+            OUTLET_9_OFF_FB = new Crestron.Logos.SplusObjects.DigitalOutput( OUTLET_9_OFF_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( OUTLET_9_OFF_FB__DigitalOutput__, OUTLET_9_OFF_FB );
             
-            OUTLET_10_ON_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 19, this );
-            m_DigitalOutputList.Add( 19, OUTLET_10_ON_FB );
+            OUTLET_10_ON_FB = new Crestron.Logos.SplusObjects.DigitalOutput( OUTLET_10_ON_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( OUTLET_10_ON_FB__DigitalOutput__, OUTLET_10_ON_FB );
             
-            OUTLET_10_OFF_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 20, this );
-            m_DigitalOutputList.Add( 20, OUTLET_10_OFF_FB );
+            OUTLET_10_OFF_FB = new Crestron.Logos.SplusObjects.DigitalOutput( OUTLET_10_OFF_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( OUTLET_10_OFF_FB__DigitalOutput__, OUTLET_10_OFF_FB );
             
-            OUTLET_11_ON_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 21, this );
-            m_DigitalOutputList.Add( 21, OUTLET_11_ON_FB );
+            OUTLET_11_ON_FB = new Crestron.Logos.SplusObjects.DigitalOutput( OUTLET_11_ON_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( OUTLET_11_ON_FB__DigitalOutput__, OUTLET_11_ON_FB );
             
-            OUTLET_11_OFF_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 22, this );
-            m_DigitalOutputList.Add( 22, OUTLET_11_OFF_FB );
+            OUTLET_11_OFF_FB = new Crestron.Logos.SplusObjects.DigitalOutput( OUTLET_11_OFF_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( OUTLET_11_OFF_FB__DigitalOutput__, OUTLET_11_OFF_FB );
             
-            OUTLET_12_ON_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 23, this );
-            m_DigitalOutputList.Add( 23, OUTLET_12_ON_FB );
+            OUTLET_12_ON_FB = new Crestron.Logos.SplusObjects.DigitalOutput( OUTLET_12_ON_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( OUTLET_12_ON_FB__DigitalOutput__, OUTLET_12_ON_FB );
             
-            OUTLET_12_OFF_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 24, this );
-            m_DigitalOutputList.Add( 24, OUTLET_12_OFF_FB );
+            OUTLET_12_OFF_FB = new Crestron.Logos.SplusObjects.DigitalOutput( OUTLET_12_OFF_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( OUTLET_12_OFF_FB__DigitalOutput__, OUTLET_12_OFF_FB );
             
-            OUTLET_13_ON_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 25, this );
-            m_DigitalOutputList.Add( 25, OUTLET_13_ON_FB );
+            OUTLET_13_ON_FB = new Crestron.Logos.SplusObjects.DigitalOutput( OUTLET_13_ON_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( OUTLET_13_ON_FB__DigitalOutput__, OUTLET_13_ON_FB );
             
-            OUTLET_13_OFF_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 26, this );
-            m_DigitalOutputList.Add( 26, OUTLET_13_OFF_FB );
+            OUTLET_13_OFF_FB = new Crestron.Logos.SplusObjects.DigitalOutput( OUTLET_13_OFF_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( OUTLET_13_OFF_FB__DigitalOutput__, OUTLET_13_OFF_FB );
             
-            OUTLET_14_ON_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 27, this );
-            m_DigitalOutputList.Add( 27, OUTLET_14_ON_FB );
+            OUTLET_14_ON_FB = new Crestron.Logos.SplusObjects.DigitalOutput( OUTLET_14_ON_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( OUTLET_14_ON_FB__DigitalOutput__, OUTLET_14_ON_FB );
             
-            OUTLET_14_OFF_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 28, this );
-            m_DigitalOutputList.Add( 28, OUTLET_14_OFF_FB );
+            OUTLET_14_OFF_FB = new Crestron.Logos.SplusObjects.DigitalOutput( OUTLET_14_OFF_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( OUTLET_14_OFF_FB__DigitalOutput__, OUTLET_14_OFF_FB );
             
-            OUTLET_15_ON_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 29, this );
-            m_DigitalOutputList.Add( 29, OUTLET_15_ON_FB );
+            OUTLET_15_ON_FB = new Crestron.Logos.SplusObjects.DigitalOutput( OUTLET_15_ON_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( OUTLET_15_ON_FB__DigitalOutput__, OUTLET_15_ON_FB );
             
-            OUTLET_15_OFF_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 30, this );
-            m_DigitalOutputList.Add( 30, OUTLET_15_OFF_FB );
+            OUTLET_15_OFF_FB = new Crestron.Logos.SplusObjects.DigitalOutput( OUTLET_15_OFF_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( OUTLET_15_OFF_FB__DigitalOutput__, OUTLET_15_OFF_FB );
             
-            OUTLET_16_ON_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 31, this );
-            m_DigitalOutputList.Add( 31, OUTLET_16_ON_FB );
+            OUTLET_16_ON_FB = new Crestron.Logos.SplusObjects.DigitalOutput( OUTLET_16_ON_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( OUTLET_16_ON_FB__DigitalOutput__, OUTLET_16_ON_FB );
             
-            OUTLET_16_OFF_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 32, this );
-            m_DigitalOutputList.Add( 32, OUTLET_16_OFF_FB );
+            OUTLET_16_OFF_FB = new Crestron.Logos.SplusObjects.DigitalOutput( OUTLET_16_OFF_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( OUTLET_16_OFF_FB__DigitalOutput__, OUTLET_16_OFF_FB );
             
-            POWER_SEQ_UP_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 33, this );
-            m_DigitalOutputList.Add( 33, POWER_SEQ_UP_FB );
+            POWER_SEQ_UP_FB = new Crestron.Logos.SplusObjects.DigitalOutput( POWER_SEQ_UP_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( POWER_SEQ_UP_FB__DigitalOutput__, POWER_SEQ_UP_FB );
             
-            POWER_SEQ_DN_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 34, this );
-            m_DigitalOutputList.Add( 34, POWER_SEQ_DN_FB );
+            POWER_SEQ_DN_FB = new Crestron.Logos.SplusObjects.DigitalOutput( POWER_SEQ_DN_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( POWER_SEQ_DN_FB__DigitalOutput__, POWER_SEQ_DN_FB );
             
-            ROOM_OCCUPANCY_ON_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 35, this );
-            m_DigitalOutputList.Add( 35, ROOM_OCCUPANCY_ON_FB );
+            ROOM_OCCUPANCY_ON_FB = new Crestron.Logos.SplusObjects.DigitalOutput( ROOM_OCCUPANCY_ON_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( ROOM_OCCUPANCY_ON_FB__DigitalOutput__, ROOM_OCCUPANCY_ON_FB );
             
-            ROOM_OCCUPANCY_OFF_FB = new Crestron.Logos.SplusObjects.DigitalOutput( 36, this );
-            m_DigitalOutputList.Add( 36, ROOM_OCCUPANCY_OFF_FB );
+            ROOM_OCCUPANCY_OFF_FB = new Crestron.Logos.SplusObjects.DigitalOutput( ROOM_OCCUPANCY_OFF_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( ROOM_OCCUPANCY_OFF_FB__DigitalOutput__, ROOM_OCCUPANCY_OFF_FB );
             
-            POWER_CYCLE_TIME = new Crestron.Logos.SplusObjects.AnalogInput( 0, this );
-            m_AnalogInputList.Add( 0, POWER_CYCLE_TIME );
+            POWER_CYCLE_TIME = new Crestron.Logos.SplusObjects.AnalogInput( POWER_CYCLE_TIME__AnalogSerialInput__, this );
+            m_AnalogInputList.Add( POWER_CYCLE_TIME__AnalogSerialInput__, POWER_CYCLE_TIME );
             
-            POWER_SEQ_TIME = new Crestron.Logos.SplusObjects.AnalogInput( 1, this );
-            m_AnalogInputList.Add( 1, POWER_SEQ_TIME );
+            POWER_SEQ_TIME = new Crestron.Logos.SplusObjects.AnalogInput( POWER_SEQ_TIME__AnalogSerialInput__, this );
+            m_AnalogInputList.Add( POWER_SEQ_TIME__AnalogSerialInput__, POWER_SEQ_TIME );
             
-            OUTLET_1_EMS_SET = new Crestron.Logos.SplusObjects.AnalogInput( 2, this );
-            m_AnalogInputList.Add( 2, OUTLET_1_EMS_SET );
+            OUTLET_1_EMS_SET = new Crestron.Logos.SplusObjects.AnalogInput( OUTLET_1_EMS_SET__AnalogSerialInput__, this );
+            m_AnalogInputList.Add( OUTLET_1_EMS_SET__AnalogSerialInput__, OUTLET_1_EMS_SET );
             
-            OUTLET_2_EMS_SET = new Crestron.Logos.SplusObjects.AnalogInput( 3, this );
-            m_AnalogInputList.Add( 3, OUTLET_2_EMS_SET );
+            OUTLET_2_EMS_SET = new Crestron.Logos.SplusObjects.AnalogInput( OUTLET_2_EMS_SET__AnalogSerialInput__, this );
+            m_AnalogInputList.Add( OUTLET_2_EMS_SET__AnalogSerialInput__, OUTLET_2_EMS_SET );
             
-            OUTLET_3_EMS_SET = new Crestron.Logos.SplusObjects.AnalogInput( 4, this );
-            m_AnalogInputList.Add( 4, OUTLET_3_EMS_SET );
+            OUTLET_3_EMS_SET = new Crestron.Logos.SplusObjects.AnalogInput( OUTLET_3_EMS_SET__AnalogSerialInput__, this );
+            m_AnalogInputList.Add( OUTLET_3_EMS_SET__AnalogSerialInput__, OUTLET_3_EMS_SET );
             
-            OUTLET_4_EMS_SET = new Crestron.Logos.SplusObjects.AnalogInput( 5, this );
-            m_AnalogInputList.Add( 5, OUTLET_4_EMS_SET );
+            OUTLET_4_EMS_SET = new Crestron.Logos.SplusObjects.AnalogInput( OUTLET_4_EMS_SET__AnalogSerialInput__, this );
+            m_AnalogInputList.Add( OUTLET_4_EMS_SET__AnalogSerialInput__, OUTLET_4_EMS_SET );
             
-            OUTLET_5_EMS_SET = new Crestron.Logos.SplusObjects.AnalogInput( 6, this );
-            m_AnalogInputList.Add( 6, OUTLET_5_EMS_SET );
+            OUTLET_5_EMS_SET = new Crestron.Logos.SplusObjects.AnalogInput( OUTLET_5_EMS_SET__AnalogSerialInput__, this );
+            m_AnalogInputList.Add( OUTLET_5_EMS_SET__AnalogSerialInput__, OUTLET_5_EMS_SET );
             
-            OUTLET_6_EMS_SET = new Crestron.Logos.SplusObjects.AnalogInput( 7, this );
-            m_AnalogInputList.Add( 7, OUTLET_6_EMS_SET );
+            OUTLET_6_EMS_SET = new Crestron.Logos.SplusObjects.AnalogInput( OUTLET_6_EMS_SET__AnalogSerialInput__, this );
+            m_AnalogInputList.Add( OUTLET_6_EMS_SET__AnalogSerialInput__, OUTLET_6_EMS_SET );
             
-            OUTLET_7_EMS_SET = new Crestron.Logos.SplusObjects.AnalogInput( 8, this );
-            m_AnalogInputList.Add( 8, OUTLET_7_EMS_SET );
+            OUTLET_7_EMS_SET = new Crestron.Logos.SplusObjects.AnalogInput( OUTLET_7_EMS_SET__AnalogSerialInput__, this );
+            m_AnalogInputList.Add( OUTLET_7_EMS_SET__AnalogSerialInput__, OUTLET_7_EMS_SET );
             
-            OUTLET_8_EMS_SET = new Crestron.Logos.SplusObjects.AnalogInput( 9, this );
-            m_AnalogInputList.Add( 9, OUTLET_8_EMS_SET );
+            OUTLET_8_EMS_SET = new Crestron.Logos.SplusObjects.AnalogInput( OUTLET_8_EMS_SET__AnalogSerialInput__, this );
+            m_AnalogInputList.Add( OUTLET_8_EMS_SET__AnalogSerialInput__, OUTLET_8_EMS_SET );
             
-            OUTLET_9_EMS_SET = new Crestron.Logos.SplusObjects.AnalogInput( 10, this );
-            m_AnalogInputList.Add( 10, OUTLET_9_EMS_SET );
+            OUTLET_9_EMS_SET = new Crestron.Logos.SplusObjects.AnalogInput( OUTLET_9_EMS_SET__AnalogSerialInput__, this );
+            m_AnalogInputList.Add( OUTLET_9_EMS_SET__AnalogSerialInput__, OUTLET_9_EMS_SET );
             
-            OUTLET_10_EMS_SET = new Crestron.Logos.SplusObjects.AnalogInput( 11, this );
-            m_AnalogInputList.Add( 11, OUTLET_10_EMS_SET );
+            OUTLET_10_EMS_SET = new Crestron.Logos.SplusObjects.AnalogInput( OUTLET_10_EMS_SET__AnalogSerialInput__, this );
+            m_AnalogInputList.Add( OUTLET_10_EMS_SET__AnalogSerialInput__, OUTLET_10_EMS_SET );
             
-            OUTLET_11_EMS_SET = new Crestron.Logos.SplusObjects.AnalogInput( 12, this );
-            m_AnalogInputList.Add( 12, OUTLET_11_EMS_SET );
+            OUTLET_11_EMS_SET = new Crestron.Logos.SplusObjects.AnalogInput( OUTLET_11_EMS_SET__AnalogSerialInput__, this );
+            m_AnalogInputList.Add( OUTLET_11_EMS_SET__AnalogSerialInput__, OUTLET_11_EMS_SET );
             
-            OUTLET_12_EMS_SET = new Crestron.Logos.SplusObjects.AnalogInput( 13, this );
-            m_AnalogInputList.Add( 13, OUTLET_12_EMS_SET );
+            OUTLET_12_EMS_SET = new Crestron.Logos.SplusObjects.AnalogInput( OUTLET_12_EMS_SET__AnalogSerialInput__, this );
+            m_AnalogInputList.Add( OUTLET_12_EMS_SET__AnalogSerialInput__, OUTLET_12_EMS_SET );
             
-            OUTLET_13_EMS_SET = new Crestron.Logos.SplusObjects.AnalogInput( 14, this );
-            m_AnalogInputList.Add( 14, OUTLET_13_EMS_SET );
+            OUTLET_13_EMS_SET = new Crestron.Logos.SplusObjects.AnalogInput( OUTLET_13_EMS_SET__AnalogSerialInput__, this );
+            m_AnalogInputList.Add( OUTLET_13_EMS_SET__AnalogSerialInput__, OUTLET_13_EMS_SET );
             
-            OUTLET_14_EMS_SET = new Crestron.Logos.SplusObjects.AnalogInput( 15, this );
-            m_AnalogInputList.Add( 15, OUTLET_14_EMS_SET );
+            OUTLET_14_EMS_SET = new Crestron.Logos.SplusObjects.AnalogInput( OUTLET_14_EMS_SET__AnalogSerialInput__, this );
+            m_AnalogInputList.Add( OUTLET_14_EMS_SET__AnalogSerialInput__, OUTLET_14_EMS_SET );
             
-            OUTLET_15_EMS_SET = new Crestron.Logos.SplusObjects.AnalogInput( 16, this );
-            m_AnalogInputList.Add( 16, OUTLET_15_EMS_SET );
+            OUTLET_15_EMS_SET = new Crestron.Logos.SplusObjects.AnalogInput( OUTLET_15_EMS_SET__AnalogSerialInput__, this );
+            m_AnalogInputList.Add( OUTLET_15_EMS_SET__AnalogSerialInput__, OUTLET_15_EMS_SET );
             
-            OUTLET_16_EMS_SET = new Crestron.Logos.SplusObjects.AnalogInput( 17, this );
-            m_AnalogInputList.Add( 17, OUTLET_16_EMS_SET );
+            OUTLET_16_EMS_SET = new Crestron.Logos.SplusObjects.AnalogInput( OUTLET_16_EMS_SET__AnalogSerialInput__, this );
+            m_AnalogInputList.Add( OUTLET_16_EMS_SET__AnalogSerialInput__, OUTLET_16_EMS_SET );
             
-            OUTLETS_PRESENT_BITMASK = new Crestron.Logos.SplusObjects.AnalogOutput( 0, this );
-            m_AnalogOutputList.Add( 0, OUTLETS_PRESENT_BITMASK );
+            OUTLETS_PRESENT_BITMASK = new Crestron.Logos.SplusObjects.AnalogOutput( OUTLETS_PRESENT_BITMASK__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( OUTLETS_PRESENT_BITMASK__AnalogSerialOutput__, OUTLETS_PRESENT_BITMASK );
             
-            OUTLETS_CONTROLLABLE_BITMASK = new Crestron.Logos.SplusObjects.AnalogOutput( 1, this );
-            m_AnalogOutputList.Add( 1, OUTLETS_CONTROLLABLE_BITMASK );
+            OUTLETS_CONTROLLABLE_BITMASK = new Crestron.Logos.SplusObjects.AnalogOutput( OUTLETS_CONTROLLABLE_BITMASK__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( OUTLETS_CONTROLLABLE_BITMASK__AnalogSerialOutput__, OUTLETS_CONTROLLABLE_BITMASK );
             
-            OUTLET_1_EMS_STATUS = new Crestron.Logos.SplusObjects.AnalogOutput( 2, this );
-            m_AnalogOutputList.Add( 2, OUTLET_1_EMS_STATUS );
+            OUTLET_1_EMS_STATUS = new Crestron.Logos.SplusObjects.AnalogOutput( OUTLET_1_EMS_STATUS__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( OUTLET_1_EMS_STATUS__AnalogSerialOutput__, OUTLET_1_EMS_STATUS );
             
-            OUTLET_2_EMS_STATUS = new Crestron.Logos.SplusObjects.AnalogOutput( 3, this );
-            m_AnalogOutputList.Add( 3, OUTLET_2_EMS_STATUS );
+            OUTLET_2_EMS_STATUS = new Crestron.Logos.SplusObjects.AnalogOutput( OUTLET_2_EMS_STATUS__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( OUTLET_2_EMS_STATUS__AnalogSerialOutput__, OUTLET_2_EMS_STATUS );
             
-            OUTLET_3_EMS_STATUS = new Crestron.Logos.SplusObjects.AnalogOutput( 4, this );
-            m_AnalogOutputList.Add( 4, OUTLET_3_EMS_STATUS );
+            OUTLET_3_EMS_STATUS = new Crestron.Logos.SplusObjects.AnalogOutput( OUTLET_3_EMS_STATUS__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( OUTLET_3_EMS_STATUS__AnalogSerialOutput__, OUTLET_3_EMS_STATUS );
             
-            OUTLET_4_EMS_STATUS = new Crestron.Logos.SplusObjects.AnalogOutput( 5, this );
-            m_AnalogOutputList.Add( 5, OUTLET_4_EMS_STATUS );
+            OUTLET_4_EMS_STATUS = new Crestron.Logos.SplusObjects.AnalogOutput( OUTLET_4_EMS_STATUS__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( OUTLET_4_EMS_STATUS__AnalogSerialOutput__, OUTLET_4_EMS_STATUS );
             
-            OUTLET_5_EMS_STATUS = new Crestron.Logos.SplusObjects.AnalogOutput( 6, this );
-            m_AnalogOutputList.Add( 6, OUTLET_5_EMS_STATUS );
+            OUTLET_5_EMS_STATUS = new Crestron.Logos.SplusObjects.AnalogOutput( OUTLET_5_EMS_STATUS__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( OUTLET_5_EMS_STATUS__AnalogSerialOutput__, OUTLET_5_EMS_STATUS );
             
-            OUTLET_6_EMS_STATUS = new Crestron.Logos.SplusObjects.AnalogOutput( 7, this );
-            m_AnalogOutputList.Add( 7, OUTLET_6_EMS_STATUS );
+            OUTLET_6_EMS_STATUS = new Crestron.Logos.SplusObjects.AnalogOutput( OUTLET_6_EMS_STATUS__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( OUTLET_6_EMS_STATUS__AnalogSerialOutput__, OUTLET_6_EMS_STATUS );
             
-            OUTLET_7_EMS_STATUS = new Crestron.Logos.SplusObjects.AnalogOutput( 8, this );
-            m_AnalogOutputList.Add( 8, OUTLET_7_EMS_STATUS );
+            OUTLET_7_EMS_STATUS = new Crestron.Logos.SplusObjects.AnalogOutput( OUTLET_7_EMS_STATUS__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( OUTLET_7_EMS_STATUS__AnalogSerialOutput__, OUTLET_7_EMS_STATUS );
             
-            OUTLET_8_EMS_STATUS = new Crestron.Logos.SplusObjects.AnalogOutput( 9, this );
-            m_AnalogOutputList.Add( 9, OUTLET_8_EMS_STATUS );
+            OUTLET_8_EMS_STATUS = new Crestron.Logos.SplusObjects.AnalogOutput( OUTLET_8_EMS_STATUS__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( OUTLET_8_EMS_STATUS__AnalogSerialOutput__, OUTLET_8_EMS_STATUS );
             
-            OUTLET_9_EMS_STATUS = new Crestron.Logos.SplusObjects.AnalogOutput( 10, this );
-            m_AnalogOutputList.Add( 10, OUTLET_9_EMS_STATUS );
+            OUTLET_9_EMS_STATUS = new Crestron.Logos.SplusObjects.AnalogOutput( OUTLET_9_EMS_STATUS__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( OUTLET_9_EMS_STATUS__AnalogSerialOutput__, OUTLET_9_EMS_STATUS );
             
-            OUTLET_10_EMS_STATUS = new Crestron.Logos.SplusObjects.AnalogOutput( 11, this );
-            m_AnalogOutputList.Add( 11, OUTLET_10_EMS_STATUS );
+            OUTLET_10_EMS_STATUS = new Crestron.Logos.SplusObjects.AnalogOutput( OUTLET_10_EMS_STATUS__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( OUTLET_10_EMS_STATUS__AnalogSerialOutput__, OUTLET_10_EMS_STATUS );
             
-            OUTLET_11_EMS_STATUS = new Crestron.Logos.SplusObjects.AnalogOutput( 12, this );
-            m_AnalogOutputList.Add( 12, OUTLET_11_EMS_STATUS );
+            OUTLET_11_EMS_STATUS = new Crestron.Logos.SplusObjects.AnalogOutput( OUTLET_11_EMS_STATUS__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( OUTLET_11_EMS_STATUS__AnalogSerialOutput__, OUTLET_11_EMS_STATUS );
             
-            OUTLET_12_EMS_STATUS = new Crestron.Logos.SplusObjects.AnalogOutput( 13, this );
-            m_AnalogOutputList.Add( 13, OUTLET_12_EMS_STATUS );
+            OUTLET_12_EMS_STATUS = new Crestron.Logos.SplusObjects.AnalogOutput( OUTLET_12_EMS_STATUS__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( OUTLET_12_EMS_STATUS__AnalogSerialOutput__, OUTLET_12_EMS_STATUS );
             
-            OUTLET_13_EMS_STATUS = new Crestron.Logos.SplusObjects.AnalogOutput( 14, this );
-            m_AnalogOutputList.Add( 14, OUTLET_13_EMS_STATUS );
+            OUTLET_13_EMS_STATUS = new Crestron.Logos.SplusObjects.AnalogOutput( OUTLET_13_EMS_STATUS__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( OUTLET_13_EMS_STATUS__AnalogSerialOutput__, OUTLET_13_EMS_STATUS );
             
-            OUTLET_14_EMS_STATUS = new Crestron.Logos.SplusObjects.AnalogOutput( 15, this );
-            m_AnalogOutputList.Add( 15, OUTLET_14_EMS_STATUS );
+            OUTLET_14_EMS_STATUS = new Crestron.Logos.SplusObjects.AnalogOutput( OUTLET_14_EMS_STATUS__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( OUTLET_14_EMS_STATUS__AnalogSerialOutput__, OUTLET_14_EMS_STATUS );
             
-            OUTLET_15_EMS_STATUS = new Crestron.Logos.SplusObjects.AnalogOutput( 16, this );
-            m_AnalogOutputList.Add( 16, OUTLET_15_EMS_STATUS );
+            OUTLET_15_EMS_STATUS = new Crestron.Logos.SplusObjects.AnalogOutput( OUTLET_15_EMS_STATUS__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( OUTLET_15_EMS_STATUS__AnalogSerialOutput__, OUTLET_15_EMS_STATUS );
             
-            OUTLET_16_EMS_STATUS = new Crestron.Logos.SplusObjects.AnalogOutput( 17, this );
-            m_AnalogOutputList.Add( 17, OUTLET_16_EMS_STATUS );
+            OUTLET_16_EMS_STATUS = new Crestron.Logos.SplusObjects.AnalogOutput( OUTLET_16_EMS_STATUS__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( OUTLET_16_EMS_STATUS__AnalogSerialOutput__, OUTLET_16_EMS_STATUS );
             
-            OUTLET_1_NAME_SET__DOLLAR__ = new Crestron.Logos.SplusObjects.StringInput( 18, 50, this );
-            m_StringInputList.Add( 18, OUTLET_1_NAME_SET__DOLLAR__ );
+            OUTLET_1_NAME_SET__DOLLAR__ = new Crestron.Logos.SplusObjects.StringInput( OUTLET_1_NAME_SET__DOLLAR____AnalogSerialInput__, 50, this );
+            m_StringInputList.Add( OUTLET_1_NAME_SET__DOLLAR____AnalogSerialInput__, OUTLET_1_NAME_SET__DOLLAR__ );
             
-            OUTLET_2_NAME_SET__DOLLAR__ = new Crestron.Logos.SplusObjects.StringInput( 19, 50, this );
-            m_StringInputList.Add( 19, OUTLET_2_NAME_SET__DOLLAR__ );
+            OUTLET_2_NAME_SET__DOLLAR__ = new Crestron.Logos.SplusObjects.StringInput( OUTLET_2_NAME_SET__DOLLAR____AnalogSerialInput__, 50, this );
+            m_StringInputList.Add( OUTLET_2_NAME_SET__DOLLAR____AnalogSerialInput__, OUTLET_2_NAME_SET__DOLLAR__ );
             
-            OUTLET_3_NAME_SET__DOLLAR__ = new Crestron.Logos.SplusObjects.StringInput( 20, 50, this );
-            m_StringInputList.Add( 20, OUTLET_3_NAME_SET__DOLLAR__ );
+            OUTLET_3_NAME_SET__DOLLAR__ = new Crestron.Logos.SplusObjects.StringInput( OUTLET_3_NAME_SET__DOLLAR____AnalogSerialInput__, 50, this );
+            m_StringInputList.Add( OUTLET_3_NAME_SET__DOLLAR____AnalogSerialInput__, OUTLET_3_NAME_SET__DOLLAR__ );
             
-            OUTLET_4_NAME_SET__DOLLAR__ = new Crestron.Logos.SplusObjects.StringInput( 21, 50, this );
-            m_StringInputList.Add( 21, OUTLET_4_NAME_SET__DOLLAR__ );
+            OUTLET_4_NAME_SET__DOLLAR__ = new Crestron.Logos.SplusObjects.StringInput( OUTLET_4_NAME_SET__DOLLAR____AnalogSerialInput__, 50, this );
+            m_StringInputList.Add( OUTLET_4_NAME_SET__DOLLAR____AnalogSerialInput__, OUTLET_4_NAME_SET__DOLLAR__ );
             
-            OUTLET_5_NAME_SET__DOLLAR__ = new Crestron.Logos.SplusObjects.StringInput( 22, 50, this );
-            m_StringInputList.Add( 22, OUTLET_5_NAME_SET__DOLLAR__ );
+            OUTLET_5_NAME_SET__DOLLAR__ = new Crestron.Logos.SplusObjects.StringInput( OUTLET_5_NAME_SET__DOLLAR____AnalogSerialInput__, 50, this );
+            m_StringInputList.Add( OUTLET_5_NAME_SET__DOLLAR____AnalogSerialInput__, OUTLET_5_NAME_SET__DOLLAR__ );
             
-            OUTLET_6_NAME_SET__DOLLAR__ = new Crestron.Logos.SplusObjects.StringInput( 23, 50, this );
-            m_StringInputList.Add( 23, OUTLET_6_NAME_SET__DOLLAR__ );
+            OUTLET_6_NAME_SET__DOLLAR__ = new Crestron.Logos.SplusObjects.StringInput( OUTLET_6_NAME_SET__DOLLAR____AnalogSerialInput__, 50, this );
+            m_StringInputList.Add( OUTLET_6_NAME_SET__DOLLAR____AnalogSerialInput__, OUTLET_6_NAME_SET__DOLLAR__ );
             
-            OUTLET_7_NAME_SET__DOLLAR__ = new Crestron.Logos.SplusObjects.StringInput( 24, 50, this );
-            m_StringInputList.Add( 24, OUTLET_7_NAME_SET__DOLLAR__ );
+            OUTLET_7_NAME_SET__DOLLAR__ = new Crestron.Logos.SplusObjects.StringInput( OUTLET_7_NAME_SET__DOLLAR____AnalogSerialInput__, 50, this );
+            m_StringInputList.Add( OUTLET_7_NAME_SET__DOLLAR____AnalogSerialInput__, OUTLET_7_NAME_SET__DOLLAR__ );
             
-            OUTLET_8_NAME_SET__DOLLAR__ = new Crestron.Logos.SplusObjects.StringInput( 25, 50, this );
-            m_StringInputList.Add( 25, OUTLET_8_NAME_SET__DOLLAR__ );
+            OUTLET_8_NAME_SET__DOLLAR__ = new Crestron.Logos.SplusObjects.StringInput( OUTLET_8_NAME_SET__DOLLAR____AnalogSerialInput__, 50, this );
+            m_StringInputList.Add( OUTLET_8_NAME_SET__DOLLAR____AnalogSerialInput__, OUTLET_8_NAME_SET__DOLLAR__ );
             
-            OUTLET_9_NAME_SET__DOLLAR__ = new Crestron.Logos.SplusObjects.StringInput( 26, 50, this );
-            m_StringInputList.Add( 26, OUTLET_9_NAME_SET__DOLLAR__ );
+            OUTLET_9_NAME_SET__DOLLAR__ = new Crestron.Logos.SplusObjects.StringInput( OUTLET_9_NAME_SET__DOLLAR____AnalogSerialInput__, 50, this );
+            m_StringInputList.Add( OUTLET_9_NAME_SET__DOLLAR____AnalogSerialInput__, OUTLET_9_NAME_SET__DOLLAR__ );
             
-            OUTLET_10_NAME_SET__DOLLAR__ = new Crestron.Logos.SplusObjects.StringInput( 27, 50, this );
-            m_StringInputList.Add( 27, OUTLET_10_NAME_SET__DOLLAR__ );
+            OUTLET_10_NAME_SET__DOLLAR__ = new Crestron.Logos.SplusObjects.StringInput( OUTLET_10_NAME_SET__DOLLAR____AnalogSerialInput__, 50, this );
+            m_StringInputList.Add( OUTLET_10_NAME_SET__DOLLAR____AnalogSerialInput__, OUTLET_10_NAME_SET__DOLLAR__ );
             
-            OUTLET_11_NAME_SET__DOLLAR__ = new Crestron.Logos.SplusObjects.StringInput( 28, 50, this );
-            m_StringInputList.Add( 28, OUTLET_11_NAME_SET__DOLLAR__ );
+            OUTLET_11_NAME_SET__DOLLAR__ = new Crestron.Logos.SplusObjects.StringInput( OUTLET_11_NAME_SET__DOLLAR____AnalogSerialInput__, 50, this );
+            m_StringInputList.Add( OUTLET_11_NAME_SET__DOLLAR____AnalogSerialInput__, OUTLET_11_NAME_SET__DOLLAR__ );
             
-            OUTLET_12_NAME_SET__DOLLAR__ = new Crestron.Logos.SplusObjects.StringInput( 29, 50, this );
-            m_StringInputList.Add( 29, OUTLET_12_NAME_SET__DOLLAR__ );
+            OUTLET_12_NAME_SET__DOLLAR__ = new Crestron.Logos.SplusObjects.StringInput( OUTLET_12_NAME_SET__DOLLAR____AnalogSerialInput__, 50, this );
+            m_StringInputList.Add( OUTLET_12_NAME_SET__DOLLAR____AnalogSerialInput__, OUTLET_12_NAME_SET__DOLLAR__ );
             
-            OUTLET_13_NAME_SET__DOLLAR__ = new Crestron.Logos.SplusObjects.StringInput( 30, 50, this );
-            m_StringInputList.Add( 30, OUTLET_13_NAME_SET__DOLLAR__ );
+            OUTLET_13_NAME_SET__DOLLAR__ = new Crestron.Logos.SplusObjects.StringInput( OUTLET_13_NAME_SET__DOLLAR____AnalogSerialInput__, 50, this );
+            m_StringInputList.Add( OUTLET_13_NAME_SET__DOLLAR____AnalogSerialInput__, OUTLET_13_NAME_SET__DOLLAR__ );
             
-            OUTLET_14_NAME_SET__DOLLAR__ = new Crestron.Logos.SplusObjects.StringInput( 31, 50, this );
-            m_StringInputList.Add( 31, OUTLET_14_NAME_SET__DOLLAR__ );
+            OUTLET_14_NAME_SET__DOLLAR__ = new Crestron.Logos.SplusObjects.StringInput( OUTLET_14_NAME_SET__DOLLAR____AnalogSerialInput__, 50, this );
+            m_StringInputList.Add( OUTLET_14_NAME_SET__DOLLAR____AnalogSerialInput__, OUTLET_14_NAME_SET__DOLLAR__ );
             
-            OUTLET_15_NAME_SET__DOLLAR__ = new Crestron.Logos.SplusObjects.StringInput( 32, 50, this );
-            m_StringInputList.Add( 32, OUTLET_15_NAME_SET__DOLLAR__ );
+            OUTLET_15_NAME_SET__DOLLAR__ = new Crestron.Logos.SplusObjects.StringInput( OUTLET_15_NAME_SET__DOLLAR____AnalogSerialInput__, 50, this );
+            m_StringInputList.Add( OUTLET_15_NAME_SET__DOLLAR____AnalogSerialInput__, OUTLET_15_NAME_SET__DOLLAR__ );
             
-            OUTLET_16_NAME_SET__DOLLAR__ = new Crestron.Logos.SplusObjects.StringInput( 33, 50, this );
-            m_StringInputList.Add( 33, OUTLET_16_NAME_SET__DOLLAR__ );
+            OUTLET_16_NAME_SET__DOLLAR__ = new Crestron.Logos.SplusObjects.StringInput( OUTLET_16_NAME_SET__DOLLAR____AnalogSerialInput__, 50, this );
+            m_StringInputList.Add( OUTLET_16_NAME_SET__DOLLAR____AnalogSerialInput__, OUTLET_16_NAME_SET__DOLLAR__ );
             
-            OUTLET_1_EMS_STATUS__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( 18, this );
-            m_StringOutputList.Add( 18, OUTLET_1_EMS_STATUS__DOLLAR__ );
+            OUTLET_1_EMS_STATUS__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( OUTLET_1_EMS_STATUS__DOLLAR____AnalogSerialOutput__, this );
+            m_StringOutputList.Add( OUTLET_1_EMS_STATUS__DOLLAR____AnalogSerialOutput__, OUTLET_1_EMS_STATUS__DOLLAR__ );
             
-            OUTLET_2_EMS_STATUS__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( 19, this );
-            m_StringOutputList.Add( 19, OUTLET_2_EMS_STATUS__DOLLAR__ );
+            OUTLET_2_EMS_STATUS__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( OUTLET_2_EMS_STATUS__DOLLAR____AnalogSerialOutput__, this );
+            m_StringOutputList.Add( OUTLET_2_EMS_STATUS__DOLLAR____AnalogSerialOutput__, OUTLET_2_EMS_STATUS__DOLLAR__ );
             
-            OUTLET_3_EMS_STATUS__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( 20, this );
-            m_StringOutputList.Add( 20, OUTLET_3_EMS_STATUS__DOLLAR__ );
+            OUTLET_3_EMS_STATUS__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( OUTLET_3_EMS_STATUS__DOLLAR____AnalogSerialOutput__, this );
+            m_StringOutputList.Add( OUTLET_3_EMS_STATUS__DOLLAR____AnalogSerialOutput__, OUTLET_3_EMS_STATUS__DOLLAR__ );
             
-            OUTLET_4_EMS_STATUS__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( 21, this );
-            m_StringOutputList.Add( 21, OUTLET_4_EMS_STATUS__DOLLAR__ );
+            OUTLET_4_EMS_STATUS__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( OUTLET_4_EMS_STATUS__DOLLAR____AnalogSerialOutput__, this );
+            m_StringOutputList.Add( OUTLET_4_EMS_STATUS__DOLLAR____AnalogSerialOutput__, OUTLET_4_EMS_STATUS__DOLLAR__ );
             
-            OUTLET_5_EMS_STATUS__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( 22, this );
-            m_StringOutputList.Add( 22, OUTLET_5_EMS_STATUS__DOLLAR__ );
+            OUTLET_5_EMS_STATUS__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( OUTLET_5_EMS_STATUS__DOLLAR____AnalogSerialOutput__, this );
+            m_StringOutputList.Add( OUTLET_5_EMS_STATUS__DOLLAR____AnalogSerialOutput__, OUTLET_5_EMS_STATUS__DOLLAR__ );
             
-            OUTLET_6_EMS_STATUS__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( 23, this );
-            m_StringOutputList.Add( 23, OUTLET_6_EMS_STATUS__DOLLAR__ );
+            OUTLET_6_EMS_STATUS__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( OUTLET_6_EMS_STATUS__DOLLAR____AnalogSerialOutput__, this );
+            m_StringOutputList.Add( OUTLET_6_EMS_STATUS__DOLLAR____AnalogSerialOutput__, OUTLET_6_EMS_STATUS__DOLLAR__ );
             
-            OUTLET_7_EMS_STATUS__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( 24, this );
-            m_StringOutputList.Add( 24, OUTLET_7_EMS_STATUS__DOLLAR__ );
+            OUTLET_7_EMS_STATUS__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( OUTLET_7_EMS_STATUS__DOLLAR____AnalogSerialOutput__, this );
+            m_StringOutputList.Add( OUTLET_7_EMS_STATUS__DOLLAR____AnalogSerialOutput__, OUTLET_7_EMS_STATUS__DOLLAR__ );
             
-            OUTLET_8_EMS_STATUS__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( 25, this );
-            m_StringOutputList.Add( 25, OUTLET_8_EMS_STATUS__DOLLAR__ );
+            OUTLET_8_EMS_STATUS__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( OUTLET_8_EMS_STATUS__DOLLAR____AnalogSerialOutput__, this );
+            m_StringOutputList.Add( OUTLET_8_EMS_STATUS__DOLLAR____AnalogSerialOutput__, OUTLET_8_EMS_STATUS__DOLLAR__ );
             
-            OUTLET_9_EMS_STATUS__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( 26, this );
-            m_StringOutputList.Add( 26, OUTLET_9_EMS_STATUS__DOLLAR__ );
+            OUTLET_9_EMS_STATUS__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( OUTLET_9_EMS_STATUS__DOLLAR____AnalogSerialOutput__, this );
+            m_StringOutputList.Add( OUTLET_9_EMS_STATUS__DOLLAR____AnalogSerialOutput__, OUTLET_9_EMS_STATUS__DOLLAR__ );
             
-            OUTLET_10_EMS_STATUS__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( 27, this );
-            m_StringOutputList.Add( 27, OUTLET_10_EMS_STATUS__DOLLAR__ );
+            OUTLET_10_EMS_STATUS__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( OUTLET_10_EMS_STATUS__DOLLAR____AnalogSerialOutput__, this );
+            m_StringOutputList.Add( OUTLET_10_EMS_STATUS__DOLLAR____AnalogSerialOutput__, OUTLET_10_EMS_STATUS__DOLLAR__ );
             
-            OUTLET_11_EMS_STATUS__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( 28, this );
-            m_StringOutputList.Add( 28, OUTLET_11_EMS_STATUS__DOLLAR__ );
+            OUTLET_11_EMS_STATUS__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( OUTLET_11_EMS_STATUS__DOLLAR____AnalogSerialOutput__, this );
+            m_StringOutputList.Add( OUTLET_11_EMS_STATUS__DOLLAR____AnalogSerialOutput__, OUTLET_11_EMS_STATUS__DOLLAR__ );
             
-            OUTLET_12_EMS_STATUS__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( 29, this );
-            m_StringOutputList.Add( 29, OUTLET_12_EMS_STATUS__DOLLAR__ );
+            OUTLET_12_EMS_STATUS__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( OUTLET_12_EMS_STATUS__DOLLAR____AnalogSerialOutput__, this );
+            m_StringOutputList.Add( OUTLET_12_EMS_STATUS__DOLLAR____AnalogSerialOutput__, OUTLET_12_EMS_STATUS__DOLLAR__ );
             
-            OUTLET_13_EMS_STATUS__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( 30, this );
-            m_StringOutputList.Add( 30, OUTLET_13_EMS_STATUS__DOLLAR__ );
+            OUTLET_13_EMS_STATUS__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( OUTLET_13_EMS_STATUS__DOLLAR____AnalogSerialOutput__, this );
+            m_StringOutputList.Add( OUTLET_13_EMS_STATUS__DOLLAR____AnalogSerialOutput__, OUTLET_13_EMS_STATUS__DOLLAR__ );
             
-            OUTLET_14_EMS_STATUS__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( 31, this );
-            m_StringOutputList.Add( 31, OUTLET_14_EMS_STATUS__DOLLAR__ );
+            OUTLET_14_EMS_STATUS__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( OUTLET_14_EMS_STATUS__DOLLAR____AnalogSerialOutput__, this );
+            m_StringOutputList.Add( OUTLET_14_EMS_STATUS__DOLLAR____AnalogSerialOutput__, OUTLET_14_EMS_STATUS__DOLLAR__ );
             
-            OUTLET_15_EMS_STATUS__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( 32, this );
-            m_StringOutputList.Add( 32, OUTLET_15_EMS_STATUS__DOLLAR__ );
+            OUTLET_15_EMS_STATUS__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( OUTLET_15_EMS_STATUS__DOLLAR____AnalogSerialOutput__, this );
+            m_StringOutputList.Add( OUTLET_15_EMS_STATUS__DOLLAR____AnalogSerialOutput__, OUTLET_15_EMS_STATUS__DOLLAR__ );
             
-            OUTLET_16_EMS_STATUS__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( 33, this );
-            m_StringOutputList.Add( 33, OUTLET_16_EMS_STATUS__DOLLAR__ );
+            OUTLET_16_EMS_STATUS__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( OUTLET_16_EMS_STATUS__DOLLAR____AnalogSerialOutput__, this );
+            m_StringOutputList.Add( OUTLET_16_EMS_STATUS__DOLLAR____AnalogSerialOutput__, OUTLET_16_EMS_STATUS__DOLLAR__ );
             
-            PI_PART_NUMBER__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( 34, this );
-            m_StringOutputList.Add( 34, PI_PART_NUMBER__DOLLAR__ );
+            PI_PART_NUMBER__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( PI_PART_NUMBER__DOLLAR____AnalogSerialOutput__, this );
+            m_StringOutputList.Add( PI_PART_NUMBER__DOLLAR____AnalogSerialOutput__, PI_PART_NUMBER__DOLLAR__ );
             
-            PI_RATING__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( 35, this );
-            m_StringOutputList.Add( 35, PI_RATING__DOLLAR__ );
+            PI_RATING__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( PI_RATING__DOLLAR____AnalogSerialOutput__, this );
+            m_StringOutputList.Add( PI_RATING__DOLLAR____AnalogSerialOutput__, PI_RATING__DOLLAR__ );
             
-            PI_IP_ADDRESS__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( 36, this );
-            m_StringOutputList.Add( 36, PI_IP_ADDRESS__DOLLAR__ );
+            PI_IP_ADDRESS__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( PI_IP_ADDRESS__DOLLAR____AnalogSerialOutput__, this );
+            m_StringOutputList.Add( PI_IP_ADDRESS__DOLLAR____AnalogSerialOutput__, PI_IP_ADDRESS__DOLLAR__ );
             
-            PI_MAC_ADDRESS__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( 37, this );
-            m_StringOutputList.Add( 37, PI_MAC_ADDRESS__DOLLAR__ );
+            PI_MAC_ADDRESS__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( PI_MAC_ADDRESS__DOLLAR____AnalogSerialOutput__, this );
+            m_StringOutputList.Add( PI_MAC_ADDRESS__DOLLAR____AnalogSerialOutput__, PI_MAC_ADDRESS__DOLLAR__ );
             
-            OUTLET_1_NAME__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( 38, this );
-            m_StringOutputList.Add( 38, OUTLET_1_NAME__DOLLAR__ );
+            OUTLET_1_NAME__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( OUTLET_1_NAME__DOLLAR____AnalogSerialOutput__, this );
+            m_StringOutputList.Add( OUTLET_1_NAME__DOLLAR____AnalogSerialOutput__, OUTLET_1_NAME__DOLLAR__ );
             
-            OUTLET_2_NAME__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( 39, this );
-            m_StringOutputList.Add( 39, OUTLET_2_NAME__DOLLAR__ );
+            OUTLET_2_NAME__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( OUTLET_2_NAME__DOLLAR____AnalogSerialOutput__, this );
+            m_StringOutputList.Add( OUTLET_2_NAME__DOLLAR____AnalogSerialOutput__, OUTLET_2_NAME__DOLLAR__ );
             
-            OUTLET_3_NAME__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( 40, this );
-            m_StringOutputList.Add( 40, OUTLET_3_NAME__DOLLAR__ );
+            OUTLET_3_NAME__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( OUTLET_3_NAME__DOLLAR____AnalogSerialOutput__, this );
+            m_StringOutputList.Add( OUTLET_3_NAME__DOLLAR____AnalogSerialOutput__, OUTLET_3_NAME__DOLLAR__ );
             
-            OUTLET_4_NAME__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( 41, this );
-            m_StringOutputList.Add( 41, OUTLET_4_NAME__DOLLAR__ );
+            OUTLET_4_NAME__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( OUTLET_4_NAME__DOLLAR____AnalogSerialOutput__, this );
+            m_StringOutputList.Add( OUTLET_4_NAME__DOLLAR____AnalogSerialOutput__, OUTLET_4_NAME__DOLLAR__ );
             
-            OUTLET_5_NAME__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( 42, this );
-            m_StringOutputList.Add( 42, OUTLET_5_NAME__DOLLAR__ );
+            OUTLET_5_NAME__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( OUTLET_5_NAME__DOLLAR____AnalogSerialOutput__, this );
+            m_StringOutputList.Add( OUTLET_5_NAME__DOLLAR____AnalogSerialOutput__, OUTLET_5_NAME__DOLLAR__ );
             
-            OUTLET_6_NAME__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( 43, this );
-            m_StringOutputList.Add( 43, OUTLET_6_NAME__DOLLAR__ );
+            OUTLET_6_NAME__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( OUTLET_6_NAME__DOLLAR____AnalogSerialOutput__, this );
+            m_StringOutputList.Add( OUTLET_6_NAME__DOLLAR____AnalogSerialOutput__, OUTLET_6_NAME__DOLLAR__ );
             
-            OUTLET_7_NAME__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( 44, this );
-            m_StringOutputList.Add( 44, OUTLET_7_NAME__DOLLAR__ );
+            OUTLET_7_NAME__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( OUTLET_7_NAME__DOLLAR____AnalogSerialOutput__, this );
+            m_StringOutputList.Add( OUTLET_7_NAME__DOLLAR____AnalogSerialOutput__, OUTLET_7_NAME__DOLLAR__ );
             
-            OUTLET_8_NAME__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( 45, this );
-            m_StringOutputList.Add( 45, OUTLET_8_NAME__DOLLAR__ );
+            OUTLET_8_NAME__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( OUTLET_8_NAME__DOLLAR____AnalogSerialOutput__, this );
+            m_StringOutputList.Add( OUTLET_8_NAME__DOLLAR____AnalogSerialOutput__, OUTLET_8_NAME__DOLLAR__ );
             
-            OUTLET_9_NAME__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( 46, this );
-            m_StringOutputList.Add( 46, OUTLET_9_NAME__DOLLAR__ );
+            OUTLET_9_NAME__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( OUTLET_9_NAME__DOLLAR____AnalogSerialOutput__, this );
+            m_StringOutputList.Add( OUTLET_9_NAME__DOLLAR____AnalogSerialOutput__, OUTLET_9_NAME__DOLLAR__ );
             
-            OUTLET_10_NAME__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( 47, this );
-            m_StringOutputList.Add( 47, OUTLET_10_NAME__DOLLAR__ );
+            OUTLET_10_NAME__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( OUTLET_10_NAME__DOLLAR____AnalogSerialOutput__, this );
+            m_StringOutputList.Add( OUTLET_10_NAME__DOLLAR____AnalogSerialOutput__, OUTLET_10_NAME__DOLLAR__ );
             
-            OUTLET_11_NAME__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( 48, this );
-            m_StringOutputList.Add( 48, OUTLET_11_NAME__DOLLAR__ );
+            OUTLET_11_NAME__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( OUTLET_11_NAME__DOLLAR____AnalogSerialOutput__, this );
+            m_StringOutputList.Add( OUTLET_11_NAME__DOLLAR____AnalogSerialOutput__, OUTLET_11_NAME__DOLLAR__ );
             
-            OUTLET_12_NAME__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( 49, this );
-            m_StringOutputList.Add( 49, OUTLET_12_NAME__DOLLAR__ );
+            OUTLET_12_NAME__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( OUTLET_12_NAME__DOLLAR____AnalogSerialOutput__, this );
+            m_StringOutputList.Add( OUTLET_12_NAME__DOLLAR____AnalogSerialOutput__, OUTLET_12_NAME__DOLLAR__ );
             
-            OUTLET_13_NAME__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( 50, this );
-            m_StringOutputList.Add( 50, OUTLET_13_NAME__DOLLAR__ );
+            OUTLET_13_NAME__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( OUTLET_13_NAME__DOLLAR____AnalogSerialOutput__, this );
+            m_StringOutputList.Add( OUTLET_13_NAME__DOLLAR____AnalogSerialOutput__, OUTLET_13_NAME__DOLLAR__ );
             
-            OUTLET_14_NAME__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( 51, this );
-            m_StringOutputList.Add( 51, OUTLET_14_NAME__DOLLAR__ );
+            OUTLET_14_NAME__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( OUTLET_14_NAME__DOLLAR____AnalogSerialOutput__, this );
+            m_StringOutputList.Add( OUTLET_14_NAME__DOLLAR____AnalogSerialOutput__, OUTLET_14_NAME__DOLLAR__ );
             
-            OUTLET_15_NAME__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( 52, this );
-            m_StringOutputList.Add( 52, OUTLET_15_NAME__DOLLAR__ );
+            OUTLET_15_NAME__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( OUTLET_15_NAME__DOLLAR____AnalogSerialOutput__, this );
+            m_StringOutputList.Add( OUTLET_15_NAME__DOLLAR____AnalogSerialOutput__, OUTLET_15_NAME__DOLLAR__ );
             
-            OUTLET_16_NAME__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( 53, this );
-            m_StringOutputList.Add( 53, OUTLET_16_NAME__DOLLAR__ );
+            OUTLET_16_NAME__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( OUTLET_16_NAME__DOLLAR____AnalogSerialOutput__, this );
+            m_StringOutputList.Add( OUTLET_16_NAME__DOLLAR____AnalogSerialOutput__, OUTLET_16_NAME__DOLLAR__ );
             
-            CS_POWER_SEQ__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( 54, this );
-            m_StringOutputList.Add( 54, CS_POWER_SEQ__DOLLAR__ );
+            CS_POWER_SEQ__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( CS_POWER_SEQ__DOLLAR____AnalogSerialOutput__, this );
+            m_StringOutputList.Add( CS_POWER_SEQ__DOLLAR____AnalogSerialOutput__, CS_POWER_SEQ__DOLLAR__ );
             
             COMTX__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( COMTX__DOLLAR____AnalogSerialOutput__, this );
             m_StringOutputList.Add( COMTX__DOLLAR____AnalogSerialOutput__, COMTX__DOLLAR__ );
@@ -577,14 +577,14 @@ namespace UserModule_DORVENIA
                 m_StringOutputList.Add( LOG_ENTRIES__DOLLAR____AnalogSerialOutput__ + i, LOG_ENTRIES__DOLLAR__[i+1] );
             }
             
-            COMRX__DOLLAR__ = new Crestron.Logos.SplusObjects.BufferInput( 34, 10000, this );
-            m_StringInputList.Add( 34, COMRX__DOLLAR__ );
+            COMRX__DOLLAR__ = new Crestron.Logos.SplusObjects.BufferInput( COMRX__DOLLAR____AnalogSerialInput__, 10000, this );
+            m_StringInputList.Add( COMRX__DOLLAR____AnalogSerialInput__, COMRX__DOLLAR__ );
             
-            USER_NAME__DOLLAR__ = new Crestron.Logos.SplusObjects.StringParameter( 10, this );
-            m_ParameterList.Add( 10, USER_NAME__DOLLAR__ );
+            USER_NAME__DOLLAR__ = new Crestron.Logos.SplusObjects.StringParameter( USER_NAME__DOLLAR____Parameter__, this );
+            m_ParameterList.Add( USER_NAME__DOLLAR____Parameter__, USER_NAME__DOLLAR__ );
             
-            USER_PASSWORD__DOLLAR__ = new Crestron.Logos.SplusObjects.StringParameter( 11, this );
-            m_ParameterList.Add( 11, USER_PASSWORD__DOLLAR__ );
+            USER_PASSWORD__DOLLAR__ = new Crestron.Logos.SplusObjects.StringParameter( USER_PASSWORD__DOLLAR____Parameter__, this );
+            m_ParameterList.Add( USER_PASSWORD__DOLLAR____Parameter__, USER_PASSWORD__DOLLAR__ );
             
             
             COMMTIMEOUTQUEUE_Callback = new Crestron.Logos.SplusObjects.SplusObject.WaitFunction( COMMTIMEOUTQUEUE_CallbackFn );
