@@ -736,7 +736,7 @@ namespace UserModule_DORVENIA
             __context__.SourceCodeLine = 2197;
             ISLOGGEDIN = (ushort) ( 0 ) ; 
             __context__.SourceCodeLine = 2199;
-            CMDHEARTBEAT  .UpdateValue ( RACKLINK_CREATEMESSAGE ( __context__ , (int)( 149 ), (int)( 2 ), SNULL )  ) ; 
+            CMDHEARTBEAT  .UpdateValue ( RACKLINK_CREATEMESSAGE ( __context__ , (ushort)( 149 ), (ushort)( 2 ), SNULL )  ) ; 
             __context__.SourceCodeLine = 2201;
             QUEUEISBUSY = (ushort) ( 0 ) ; 
             __context__.SourceCodeLine = 2202;

@@ -377,14 +377,14 @@ namespace UserModule_DORVENIA
                     for( I = (ushort) (1) ; (I  >= 1) ? (I  <= Functions.Length( DATAENVELOPE )) : (I  <= 1) ; I  += (ushort)  ( 1 ) ) 
                         { 
                         __context__.SourceCodeLine = 1143;
-                        BIT = (ushort) ((ushort) (1 << (I - 1))) ; 
+                        BIT = (ushort) (1 << (I - 1)) ; 
                         __context__.SourceCodeLine = 1145;
                         if ( Functions.TestForTrue  ( ( Functions.BoolToInt (Functions.Mid( DATAENVELOPE , (int)( I ) , (int)( 1 ) ) == "C"))  ) ) 
                             {
                             __context__.SourceCodeLine = 1148;
-		                    OUTLETS_PRESENT_BITMASK .Value = (ushort) ( (ushort) ( (ushort) ( (ushort) (OUTLETS_PRESENT_BITMASK  .Value | BIT) ) ) ) ; 
+		                    OUTLETS_PRESENT_BITMASK .Value = (ushort) (OUTLETS_PRESENT_BITMASK  .Value | BIT) ; 
                             __context__.SourceCodeLine = 1151;
-		                    OUTLETS_CONTROLLABLE_BITMASK .Value = (ushort) ( (ushort) ( (ushort) ( (ushort) (OUTLETS_CONTROLLABLE_BITMASK  .Value | BIT) ) ) ) ; 
+		                    OUTLETS_CONTROLLABLE_BITMASK .Value = (ushort) (OUTLETS_CONTROLLABLE_BITMASK  .Value | BIT) ; 
                             } 
                         
                         else 
@@ -393,9 +393,9 @@ namespace UserModule_DORVENIA
                             if ( Functions.TestForTrue  ( ( Functions.BoolToInt (Functions.Mid( DATAENVELOPE , (int)( I ) , (int)( 1 ) ) == "N"))  ) ) 
                                 {
                                 __context__.SourceCodeLine = 1156;
-		                        OUTLETS_PRESENT_BITMASK .Value = (ushort) ( (ushort) ( (ushort) ( (ushort) (OUTLETS_PRESENT_BITMASK  .Value | BIT) ) ) ) ; 
+		                        OUTLETS_PRESENT_BITMASK .Value = (ushort) (OUTLETS_PRESENT_BITMASK  .Value | BIT) ; 
                                 __context__.SourceCodeLine = 1159;
-		                        OUTLETS_CONTROLLABLE_BITMASK .Value = (ushort) ( (ushort) ( (ushort) ( (ushort) (OUTLETS_CONTROLLABLE_BITMASK  .Value & (65535 - BIT)) ) ) ) ; 
+		                        OUTLETS_CONTROLLABLE_BITMASK .Value = (ushort) (OUTLETS_CONTROLLABLE_BITMASK  .Value & (65535 - BIT)) ; 
                                 } 
                             
                             else 
@@ -404,9 +404,9 @@ namespace UserModule_DORVENIA
                                 if ( Functions.TestForTrue  ( ( Functions.BoolToInt (Functions.Mid( DATAENVELOPE , (int)( I ) , (int)( 1 ) ) == "X"))  ) ) 
                                     {
                                     __context__.SourceCodeLine = 1164;
-		                            OUTLETS_PRESENT_BITMASK .Value = (ushort) ( (ushort) ( (ushort) ( (ushort) (OUTLETS_PRESENT_BITMASK  .Value & (65535 - BIT)) ) ) ) ; 
+		                            OUTLETS_PRESENT_BITMASK .Value = (ushort) (OUTLETS_PRESENT_BITMASK  .Value & (65535 - BIT)) ; 
                                     __context__.SourceCodeLine = 1167;
-		                            OUTLETS_CONTROLLABLE_BITMASK .Value = (ushort) ( (ushort) ( (ushort) ( (ushort) (OUTLETS_CONTROLLABLE_BITMASK  .Value & (65535 - BIT)) ) ) ) ; 
+		                            OUTLETS_CONTROLLABLE_BITMASK .Value = (ushort) (OUTLETS_CONTROLLABLE_BITMASK  .Value & (65535 - BIT)) ; 
                                     } 
                                 
                                 }
