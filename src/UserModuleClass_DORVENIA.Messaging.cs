@@ -77,7 +77,7 @@ namespace UserModule_DORVENIA
                 for ( VALUECOUNTER  = __FN_FORSTART_VAL__1; (__FN_FORSTEP_VAL__1 > 0)  ? ( (VALUECOUNTER  >= __FN_FORSTART_VAL__1) && (VALUECOUNTER  <= __FN_FOREND_VAL__1) ) : ( (VALUECOUNTER  <= __FN_FORSTART_VAL__1) && (VALUECOUNTER  >= __FN_FOREND_VAL__1) ) ; VALUECOUNTER  += (ushort)__FN_FORSTEP_VAL__1) 
                     { 
                     __context__.SourceCodeLine = 469;
-                    if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( VALUECOUNTER < REPLACECOUNT ))  ) ) 
+                    if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( (VALUECOUNTER < REPLACECOUNT) || (Functions.Right( STRINGMSG , (int)( Functions.Length( SEARCH ) ) ) == SEARCH) ))  ) ) 
                         {
                         __context__.SourceCodeLine = 470;
                         MakeString ( RETVAL , "{0}{1}{2}", RETVAL , TOKENS [ VALUECOUNTER ], REPLACE ) ; 

@@ -9,7 +9,7 @@ public class LogTests
     static string Expected(string entry, string typeName)
     {
         string[] fields = entry.Split('|');
-        return fields[0] + "|" + typeName + "|" + fields[2].TrimEnd(',').Replace(',', '|').Replace(' ', '|');
+        return fields[0] + "|" + typeName + "|" + fields[2].Replace(',', '|').Replace(' ', '|');
     }
 
     [Fact]
@@ -34,6 +34,6 @@ public class LogTests
         var host = new ModuleHost("admin", "secret", TextWriter.Null);
         host.Input("COMRX$", RackLinkDevice.Frame(0x80, 0x30, "03|00|0042|42|12/10/2026 16:21:15,072,0060,1.0,120,00.5,0204.7,O,I,"));
         Rig.Until(() => host.Value("LOG_ENTRIES$[3]") != null);
-        Assert.Equal("0042|Unknown|12/10/2026|16:21:15|072|0060|1.0|120|00.5|0204.7|O|I", host.Value("LOG_ENTRIES$[3]"));
+        Assert.Equal("0042|Unknown|12/10/2026|16:21:15|072|0060|1.0|120|00.5|0204.7|O|I|", host.Value("LOG_ENTRIES$[3]"));
     }
 }
